@@ -22,8 +22,18 @@ namespace Simple_Worker_Service_Client
             // Instantiate proxy to call web service.
             ReverseStringClient proxy = new ReverseStringClient();
 
-            // Call method for the string passed in and assign it to the output text box.
-            txtOutputString.Text = proxy.ReverseString(txtInputString.Text);
+            try
+            {
+                // Call method for the string passed in and assign it to the output text box.
+                txtOutputString.Text = proxy.ReverseString(txtInputString.Text);
+                proxy.Close();
+            }
+            catch
+            {
+                // A failed call leaves the channel unusable: abort it, then throw on as before.
+                proxy.Abort();
+                throw;
+            }
         }
     }
 }
